@@ -183,7 +183,11 @@ namespace jpegtopdf
                 }
 
                 Bitmap jpgNew = new Bitmap(jpgNewWidth, jpgNewHeight, PixelFormat.Format24bppRgb);
-                jpgNew.SetResolution(jpgOrg.HorizontalResolution, jpgOrg.VerticalResolution);
+                // Mono reports 0 for an image that names no resolution; the bitmap keeps its own then.
+                if (jpgOrg.HorizontalResolution > 0 && jpgOrg.VerticalResolution > 0)
+                {
+                    jpgNew.SetResolution(jpgOrg.HorizontalResolution, jpgOrg.VerticalResolution);
+                }
 
                 System.Drawing.Graphics gp = System.Drawing.Graphics.FromImage(jpgNew);
 
@@ -295,14 +299,30 @@ namespace jpegtopdf
                 if (this.openCheckBox.Checked)
                 {
                     // Opens the PDF with the application associated with .pdf files.
-                    System.Diagnostics.Process.Start(this.pdfTextBox.Text);
+                    OpenWithShell(this.pdfTextBox.Text);
                 }
             }
         }
 
         private void linkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start(this.linkLabel.Text);
+            OpenWithShell(this.linkLabel.Text);
+        }
+
+        /// <summary>
+        /// Opens a file or address with the program associated with it. Where the shell cannot
+        /// (Mono on Linux), the desktop's opener xdg-open is handed the name.
+        /// </summary>
+        private void OpenWithShell(string name)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(name);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                System.Diagnostics.Process.Start("xdg-open", "\"" + name + "\"");
+            }
         }
     }
 }
