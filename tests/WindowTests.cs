@@ -42,12 +42,18 @@ namespace jpegtopdf.Tests
         public void BrowseFillsTheImageAndProposesThePdfPath()
         {
             string image = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            string emptyFolder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             File.WriteAllText(image, "");
+            Directory.CreateDirectory(emptyFolder);
             try
             {
                 var runner = new FormRunner { Answer = ChooseFile(image, "Open") };
                 runner.Run(() =>
                 {
+                    // Mono's file dialog hangs when it is closed while it draws thumbnails of the
+                    // images it lists, and each convert leaves its image in the temp folder.
+                    ((OpenFileDialog)typeof(ConvertForm).GetField("openFileDialog", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .GetValue(runner.Form)).InitialDirectory = emptyFolder;
                     runner.Find<Button>("jpegButton").PerformClick();
 
                     Assert.Equal(new[] { "Open" }, runner.Messages);
@@ -58,6 +64,7 @@ namespace jpegtopdf.Tests
             finally
             {
                 File.Delete(image);
+                Directory.Delete(emptyFolder);
             }
         }
 
