@@ -111,7 +111,8 @@ namespace jpegtopdf
             }
 
             // The .jpg path is a different name from the .tmp file GetTempFileName creates.
-            string jpgTempFile = Path.GetTempFileName().Replace(".tmp", ".jpg");
+            string tmpFile = Path.GetTempFileName();
+            string jpgTempFile = tmpFile.Replace(".tmp", ".jpg");
 
             int jpgOldWidth = 0;
             int jpgOldHeight = 0;
@@ -125,7 +126,7 @@ namespace jpegtopdf
 
             try
             {
-                System.Drawing.Image jpgOrg = System.Drawing.Image.FromFile(this.jpegTextBox.Text);
+                using System.Drawing.Image jpgOrg = System.Drawing.Image.FromFile(this.jpegTextBox.Text);
                 jpgOldWidth = jpgOrg.Width;
                 jpgOldHeight = jpgOrg.Height;
                 jpgNewWidth = jpgOrg.Width;
@@ -182,14 +183,14 @@ namespace jpegtopdf
                     jpgNewWidth = (int)(jpgNewWidth * ResizeRateY);
                 }
 
-                Bitmap jpgNew = new Bitmap(jpgNewWidth, jpgNewHeight, PixelFormat.Format24bppRgb);
+                using Bitmap jpgNew = new Bitmap(jpgNewWidth, jpgNewHeight, PixelFormat.Format24bppRgb);
                 // Mono reports 0 for an image that names no resolution; the bitmap keeps its own then.
                 if (jpgOrg.HorizontalResolution > 0 && jpgOrg.VerticalResolution > 0)
                 {
                     jpgNew.SetResolution(jpgOrg.HorizontalResolution, jpgOrg.VerticalResolution);
                 }
 
-                System.Drawing.Graphics gp = System.Drawing.Graphics.FromImage(jpgNew);
+                using System.Drawing.Graphics gp = System.Drawing.Graphics.FromImage(jpgNew);
 
                 // The bitmap is 24-bit with no alpha channel, so transparent areas of PNG or GIF
                 // input end up white.
@@ -200,7 +201,7 @@ namespace jpegtopdf
                 ImageCodecInfo myImageCodecInfo = GetEncoder(ImageFormat.Jpeg);
                 System.Drawing.Imaging.Encoder myEncoder = System.Drawing.Imaging.Encoder.Quality;
 
-                EncoderParameters myEncoderParameters = new EncoderParameters(1);
+                using EncoderParameters myEncoderParameters = new EncoderParameters(1);
                 EncoderParameter myEncoderParameter = new EncoderParameter(myEncoder, 100L);
 
                 myEncoderParameters.Param[0] = myEncoderParameter;
@@ -216,6 +217,7 @@ namespace jpegtopdf
 
             if (!File.Exists(jpgTempFile))
             {
+                File.Delete(tmpFile);
                 MessageBox.Show("Image file can not be converted.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
@@ -291,6 +293,11 @@ namespace jpegtopdf
             {
                 MessageBox.Show("Unable to create PDF files." + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
+            }
+            finally
+            {
+                File.Delete(jpgTempFile);
+                File.Delete(tmpFile);
             }
 
             if (File.Exists(this.pdfTextBox.Text))

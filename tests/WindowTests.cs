@@ -51,7 +51,7 @@ namespace jpegtopdf.Tests
                 runner.Run(() =>
                 {
                     // Mono's file dialog hangs when it is closed while it draws thumbnails of the
-                    // images it lists, and each convert leaves its image in the temp folder.
+                    // images it lists, and the folder it last used may hold images.
                     ((OpenFileDialog)typeof(ConvertForm).GetField("openFileDialog", BindingFlags.NonPublic | BindingFlags.Instance)
                         .GetValue(runner.Form)).InitialDirectory = emptyFolder;
                     runner.Find<Button>("jpegButton").PerformClick();
