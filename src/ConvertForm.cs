@@ -227,7 +227,7 @@ namespace jpegtopdf
                 Document docPDF = new Document();
                 using (FileStream fsPDF = new FileStream(this.pdfTextBox.Text, FileMode.Create, FileAccess.Write, FileShare.None))
                 {
-                    PdfWriter.GetInstance(docPDF, (Stream)fsPDF);
+                    PdfWriter.GetInstance(docPDF, fsPDF);
 
                     float newLeft = docPDF.LeftMargin;
                     float newTop = docPDF.TopMargin;
